@@ -75,6 +75,23 @@ namespace ScreenSaver.Tests
         }
 
         [Fact]
+        public void TileOutOfRangeIsRefusedAndNotKept()
+        {
+            SelectNode("MTILE");
+            string strWidth = Stored("MTILE", "WIDTH");
+            Type("txtTileWidth", "5000");
+
+            Form message = Answer("btnSave", delegate { });
+
+            Assert.Equal("Tile is out of range !", message.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(message));
+            Assert.Equal(strWidth, Get<TextBox>("txtTileWidth").Text);
+            SelectNode("SYSTEM");
+            Type("txtSystemDayLookForward", "7");
+            Click("btnSave");
+            Assert.Equal(strWidth, Stored("MTILE", "WIDTH"));
+        }
+
+        [Fact]
         public void CancelShowsStoredValuesAgain()
         {
             SelectNode("MTILE");

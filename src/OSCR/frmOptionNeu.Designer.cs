@@ -98,12 +98,14 @@ namespace ScreenSaver
                     if (System.Convert.ToInt16(txtTilePositionX.Text) + System.Convert.ToInt16(txtTileWidth.Text) > _boundaries[System.Convert.ToInt16(txtTileScreen.Text) - 1].X)
                     {
                         System.Windows.Forms.MessageBox.Show(this, "Tile is out of range !", this.Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                        ini = new CfgFile(strPath + @"\OSCR.ini");
                         ReadIni(NodeName);
                         return false;
                     }
                     if (System.Convert.ToInt16(txtTilePositionY.Text) + System.Convert.ToInt16(txtTileHeight.Text) > _boundaries[System.Convert.ToInt16(txtTileScreen.Text) - 1].Y)
                     {
                         System.Windows.Forms.MessageBox.Show(this, "Tile is out of range !", this.Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                        ini = new CfgFile(strPath + @"\OSCR.ini");
                         ReadIni(NodeName);
                         return false;
                     }
