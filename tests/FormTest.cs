@@ -26,7 +26,7 @@ namespace ScreenSaver.Tests
             Application.DoEvents();
         }
 
-        public void Dispose()
+        public virtual void Dispose()
         {
             form.Close();
             form.Dispose();

@@ -780,9 +780,9 @@ namespace ScreenSaver
         {
             if (chkSoundEnabled.Checked)
             {
-                if (System.IO.File.Exists(lblSoundSelected.Text))
+                if (System.IO.File.Exists(strSoundSelected))
                 {
-                    System.Media.SoundPlayer playsoundSound = new System.Media.SoundPlayer(lblSoundSelected.Text);
+                    System.Media.SoundPlayer playsoundSound = new System.Media.SoundPlayer(strSoundSelected);
                     playsoundSound.Play();
                 }
             }
