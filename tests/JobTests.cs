@@ -91,6 +91,21 @@ namespace ScreenSaver.Tests
             Assert.Equal(strWidth, Stored("MTILE", "WIDTH"));
         }
 
+        // a screen past the last one, a width past a short number: refused, not a crash
+        [Theory]
+        [InlineData("txtTileScreen", "9")]
+        [InlineData("txtTileWidth", "40000")]
+        public void TileBeyondAnyScreenIsRefused(string field, string value)
+        {
+            SelectNode("MTILE");
+            Get<TextBox>(field).Text = value;
+            Type("txtTilePositionX", "3");
+
+            Form message = Answer("btnSave", delegate { });
+
+            Assert.Equal("Tile is out of range !", message.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(message));
+        }
+
         [Fact]
         public void CancelShowsStoredValuesAgain()
         {

@@ -95,14 +95,14 @@ namespace ScreenSaver
 
                 if (txtTileScreen.Text != "0")
                 {
-                    if (System.Convert.ToInt16(txtTilePositionX.Text) + System.Convert.ToInt16(txtTileWidth.Text) > _boundaries[System.Convert.ToInt16(txtTileScreen.Text) - 1].X)
+                    if (System.Convert.ToInt32(txtTileScreen.Text) > _boundaries.Count || System.Convert.ToInt32(txtTilePositionX.Text) + System.Convert.ToInt32(txtTileWidth.Text) > _boundaries[System.Convert.ToInt32(txtTileScreen.Text) - 1].X)
                     {
                         System.Windows.Forms.MessageBox.Show(this, "Tile is out of range !", this.Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                         ini = new CfgFile(strPath + @"\OSCR.ini");
                         ReadIni(NodeName);
                         return false;
                     }
-                    if (System.Convert.ToInt16(txtTilePositionY.Text) + System.Convert.ToInt16(txtTileHeight.Text) > _boundaries[System.Convert.ToInt16(txtTileScreen.Text) - 1].Y)
+                    if (System.Convert.ToInt32(txtTilePositionY.Text) + System.Convert.ToInt32(txtTileHeight.Text) > _boundaries[System.Convert.ToInt32(txtTileScreen.Text) - 1].Y)
                     {
                         System.Windows.Forms.MessageBox.Show(this, "Tile is out of range !", this.Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                         ini = new CfgFile(strPath + @"\OSCR.ini");
