@@ -58,7 +58,7 @@ namespace ScreenSaver
 			this.grpSystem = new System.Windows.Forms.GroupBox();
 			this.grpSystemCaption = new System.Windows.Forms.GroupBox();
 			this.txtSystemCaptionScreen = new System.Windows.Forms.TextBox();
-			this.label59 = new System.Windows.Forms.Label();
+			this.lblSystemCaptionScreen = new System.Windows.Forms.Label();
 			this.lblSystemCaptionFontSelected = new System.Windows.Forms.Label();
 			this.txtSystemCaptionText = new System.Windows.Forms.TextBox();
 			this.btnSystemCaptionFontSelect = new System.Windows.Forms.Button();
@@ -81,7 +81,7 @@ namespace ScreenSaver
 			this.label8 = new System.Windows.Forms.Label();
 			this.grpSystemIcon = new System.Windows.Forms.GroupBox();
 			this.txtSystemPictureScreen = new System.Windows.Forms.TextBox();
-			this.label1 = new System.Windows.Forms.Label();
+			this.lblSystemPictureScreen = new System.Windows.Forms.Label();
 			this.btnSystemImageClearSource = new System.Windows.Forms.Button();
 			this.chkSystemPictureVisible = new System.Windows.Forms.CheckBox();
 			this.txtSystemIconHeight = new System.Windows.Forms.TextBox();
@@ -114,7 +114,7 @@ namespace ScreenSaver
 			this.chkCaptionVisible = new System.Windows.Forms.CheckBox();
 			this.grpTile = new System.Windows.Forms.GroupBox();
 			this.txtTileScreen = new System.Windows.Forms.TextBox();
-			this.label14 = new System.Windows.Forms.Label();
+			this.lblTileScreen = new System.Windows.Forms.Label();
 			this.txtTileHeight = new System.Windows.Forms.TextBox();
 			this.txtTileWidth = new System.Windows.Forms.TextBox();
 			this.txtTilePositionY = new System.Windows.Forms.TextBox();
@@ -219,7 +219,7 @@ namespace ScreenSaver
 			//
 			this.trvSelect.Location = new System.Drawing.Point( 3, 5);
 			this.trvSelect.Name = "trvSelect";
-			var SYSTEM_S_node = new System.Windows.Forms.TreeNode("System");
+			var SYSTEM_node = new System.Windows.Forms.TreeNode("System");
 			var MTILE_node = new System.Windows.Forms.TreeNode("Tile");
 			var MCAPTION_node = new System.Windows.Forms.TreeNode("Caption");
 			var MICON_node = new System.Windows.Forms.TreeNode("Icon");
@@ -282,8 +282,8 @@ namespace ScreenSaver
 			                                                      	RICON_node,
 			                                                      	RLIST_node,
 			                                                      	RSOUND_node});
-			SYSTEM_S_node.Name = "SYSTEM";
-			SYSTEM_S_node.Tag = "S";
+			SYSTEM_node.Name = "SYSTEM";
+			SYSTEM_node.Tag = "S";
 			MTILE_node.Name = "MTILE";
 			MTILE_node.Tag = "T";
 			MCAPTION_node.Name = "MCAPTION";
@@ -347,7 +347,7 @@ namespace ScreenSaver
 			RSOUND_node.Tag = "SND";
 			Reminder_node.Name = "Reminder";
 			this.trvSelect.Nodes.AddRange(new System.Windows.Forms.TreeNode[] {
-			                              	SYSTEM_S_node,
+			                              	SYSTEM_node,
 			                              	Mail_node,
 			                              	Task_node,
 			                              	Appointment_node,
@@ -849,7 +849,7 @@ namespace ScreenSaver
 			// grpSystemCaption
 			//
 			this.grpSystemCaption.Controls.Add(this.txtSystemCaptionScreen);
-			this.grpSystemCaption.Controls.Add(this.label59);
+			this.grpSystemCaption.Controls.Add(this.lblSystemCaptionScreen);
 			this.grpSystemCaption.Controls.Add(this.lblSystemCaptionFontSelected);
 			this.grpSystemCaption.Controls.Add(this.txtSystemCaptionText);
 			this.grpSystemCaption.Controls.Add(this.btnSystemCaptionFontSelect);
@@ -879,14 +879,14 @@ namespace ScreenSaver
 			this.txtSystemCaptionScreen.TextChanged += new System.EventHandler(this.txtSystemCaptionScreen_TextChanged);
 			this.txtSystemCaptionScreen.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtSystemCaptionScreen_KeyPress);
 			//
-			// label59
+			// lblSystemCaptionScreen
 			//
-			this.label59.AutoSize = true;
-			this.label59.Location = new System.Drawing.Point(283, 79);
-			this.label59.Name = "label59";
-			this.label59.Size = new System.Drawing.Size(41, 13);
-			this.label59.TabIndex = 71;
-			this.label59.Text = "Screen";
+			this.lblSystemCaptionScreen.AutoSize = true;
+			this.lblSystemCaptionScreen.Location = new System.Drawing.Point(283, 79);
+			this.lblSystemCaptionScreen.Name = "lblSystemCaptionScreen";
+			this.lblSystemCaptionScreen.Size = new System.Drawing.Size(41, 13);
+			this.lblSystemCaptionScreen.TabIndex = 71;
+			this.lblSystemCaptionScreen.Text = "Screen";
 			//
 			// lblSystemCaptionFontSelected
 			//
@@ -1081,7 +1081,7 @@ namespace ScreenSaver
 			// grpSystemIcon
 			//
 			this.grpSystemIcon.Controls.Add(this.txtSystemPictureScreen);
-			this.grpSystemIcon.Controls.Add(this.label1);
+			this.grpSystemIcon.Controls.Add(this.lblSystemPictureScreen);
 			this.grpSystemIcon.Controls.Add(this.btnSystemImageClearSource);
 			this.grpSystemIcon.Controls.Add(this.chkSystemPictureVisible);
 			this.grpSystemIcon.Controls.Add(this.txtSystemIconHeight);
@@ -1111,14 +1111,14 @@ namespace ScreenSaver
 			this.txtSystemPictureScreen.TextChanged += new System.EventHandler(this.txtSystemPictureScreen_TextChanged);
 			this.txtSystemPictureScreen.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtSystemPictureScreen_KeyPress);
 			//
-			// label1
+			// lblSystemPictureScreen
 			//
-			this.label1.AutoSize = true;
-			this.label1.Location = new System.Drawing.Point(284, 69);
-			this.label1.Name = "label1";
-			this.label1.Size = new System.Drawing.Size(41, 13);
-			this.label1.TabIndex = 64;
-			this.label1.Text = "Screen";
+			this.lblSystemPictureScreen.AutoSize = true;
+			this.lblSystemPictureScreen.Location = new System.Drawing.Point(284, 69);
+			this.lblSystemPictureScreen.Name = "lblSystemPictureScreen";
+			this.lblSystemPictureScreen.Size = new System.Drawing.Size(41, 13);
+			this.lblSystemPictureScreen.TabIndex = 64;
+			this.lblSystemPictureScreen.Text = "Screen";
 			//
 			// btnSystemImageClearSource
 			//
@@ -1414,7 +1414,7 @@ namespace ScreenSaver
 			//
 			this.grpTile.Controls.Add(this.chkTileVisible);
 			this.grpTile.Controls.Add(this.txtTileScreen);
-			this.grpTile.Controls.Add(this.label14);
+			this.grpTile.Controls.Add(this.lblTileScreen);
 			this.grpTile.Controls.Add(this.txtTileHeight);
 			this.grpTile.Controls.Add(this.txtTileWidth);
 			this.grpTile.Controls.Add(this.txtTilePositionY);
@@ -1443,14 +1443,14 @@ namespace ScreenSaver
 			this.txtTileScreen.TextChanged += new System.EventHandler(this.txtTileScreen_TextChanged);
 			this.txtTileScreen.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtTileScreen_KeyPress);
 			//
-			// label14
+			// lblTileScreen
 			//
-			this.label14.AutoSize = true;
-			this.label14.Location = new System.Drawing.Point(16, 110);
-			this.label14.Name = "label14";
-			this.label14.Size = new System.Drawing.Size(41, 13);
-			this.label14.TabIndex = 62;
-			this.label14.Text = "Screen";
+			this.lblTileScreen.AutoSize = true;
+			this.lblTileScreen.Location = new System.Drawing.Point(16, 110);
+			this.lblTileScreen.Name = "lblTileScreen";
+			this.lblTileScreen.Size = new System.Drawing.Size(41, 13);
+			this.lblTileScreen.TabIndex = 62;
+			this.lblTileScreen.Text = "Screen";
 			//
 			// txtTileHeight
 			//
@@ -2163,7 +2163,7 @@ namespace ScreenSaver
 			this.chkSoundEnabled.TabIndex = 62;
 			this.chkSoundEnabled.Text = "enable";
 			this.chkSoundEnabled.UseVisualStyleBackColor = true;
-			this.chkSoundEnabled.CheckedChanged += new System.EventHandler(this.checkBox6_CheckedChanged);
+			this.chkSoundEnabled.CheckedChanged += new System.EventHandler(this.chkSoundEnabled_CheckedChanged);
 			//
 			// openFileDialog1
 			//

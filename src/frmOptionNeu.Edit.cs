@@ -158,11 +158,11 @@ namespace ScreenSaver
 			this.folderBrowserDialog1.SelectedPath = "";
 			if (this.folderBrowserDialog1.ShowDialog() == DialogResult.OK)
 			{
-				string strPath = this.folderBrowserDialog1.SelectedPath;
+				string strFolder = this.folderBrowserDialog1.SelectedPath;
 				try
 				{
-					lblPictureListSelected.Text = strPath;
-					strPictureListSelected = strPath;
+					lblPictureListSelected.Text = strFolder;
+					strPictureListSelected = strFolder;
 					if (lblPictureListSelected.Text.Length > 60)
 					{
 						lblPictureListSelected.Text = "..." + lblPictureListSelected.Text.Substring(lblPictureListSelected.Text.Length - 60);
@@ -170,7 +170,7 @@ namespace ScreenSaver
 				}
 				catch (System.Exception objException)
 				{
-					string strMeldung = string.Format("Path not valid !", strPath, System.Environment.NewLine, objException.Message);
+					string strMeldung = string.Format("Path not valid !", strFolder, System.Environment.NewLine, objException.Message);
 					MessageBox.Show(this, strMeldung, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				}
 			}
@@ -381,7 +381,7 @@ namespace ScreenSaver
 				setEditMode(true);
 			}
 		}
-		private void checkBox6_CheckedChanged(object sender, System.EventArgs e)
+		private void chkSoundEnabled_CheckedChanged(object sender, System.EventArgs e)
 		{
 			if (!bEditMode && this.chkSoundEnabled.Focused)
 			{

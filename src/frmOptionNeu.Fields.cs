@@ -38,7 +38,7 @@ namespace ScreenSaver {
         private System.Windows.Forms.Label label8;
         private System.Windows.Forms.CheckBox chkPictureVisible;
         private System.Windows.Forms.TextBox txtTileScreen;
-        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.Label lblTileScreen;
         private System.Windows.Forms.TextBox txtTileHeight;
         private System.Windows.Forms.TextBox txtTileWidth;
         private System.Windows.Forms.TextBox txtTilePositionY;
@@ -179,9 +179,9 @@ namespace ScreenSaver {
         private System.Windows.Forms.Label label58;
         private System.Windows.Forms.CheckBox chkSystemCaptionVisible;
         private System.Windows.Forms.TextBox txtSystemCaptionScreen;
-        private System.Windows.Forms.Label label59;
+        private System.Windows.Forms.Label lblSystemCaptionScreen;
         private System.Windows.Forms.TextBox txtSystemPictureScreen;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label lblSystemPictureScreen;
         private System.Windows.Forms.Label label62;
         private System.Windows.Forms.Label label60;
         private System.Windows.Forms.Button btnSoundTest;

@@ -782,8 +782,8 @@ namespace ScreenSaver
             {
                 if (System.IO.File.Exists(strSoundSelected))
                 {
-                    System.Media.SoundPlayer playsoundSound = new System.Media.SoundPlayer(strSoundSelected);
-                    playsoundSound.Play();
+                    System.Media.SoundPlayer soundPlayer = new System.Media.SoundPlayer(strSoundSelected);
+                    soundPlayer.Play();
                 }
             }
         }

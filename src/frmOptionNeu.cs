@@ -12,7 +12,7 @@ namespace ScreenSaver
     {
         #region Declarations
 
-        #region Constructor
+        #region Fields
         private System.ComponentModel.IContainer components = null;
         private bool bEditMode = false;
         private string strSystemIconSourceFile = "";
@@ -27,7 +27,7 @@ namespace ScreenSaver
 
         #region Functions
 
-        #region Rotines
+        #region Constructor
 
         public frmOptionNeu()
         {
@@ -346,12 +346,12 @@ namespace ScreenSaver
                 {
                     txtSystemCaptionScreen.Text = "1";
                     txtSystemCaptionScreen.Visible = false;
-                    label59.Visible = false;
+                    lblSystemCaptionScreen.Visible = false;
                 }
                 else
                 {
                     txtSystemCaptionScreen.Visible = true;
-                    label59.Visible = true;
+                    lblSystemCaptionScreen.Visible = true;
                 }
                 if (ini.getValue(NodeName, "PSCREEN", false) != "")
                 {
@@ -365,12 +365,12 @@ namespace ScreenSaver
                 {
                     txtSystemPictureScreen.Text = "1";
                     txtSystemPictureScreen.Visible = false;
-                    label1.Visible = false;
+                    lblSystemPictureScreen.Visible = false;
                 }
                 else
                 {
                     txtSystemPictureScreen.Visible = true;
-                    label1.Visible = true;
+                    lblSystemPictureScreen.Visible = true;
                 }
             }
             #endregion
@@ -422,12 +422,12 @@ namespace ScreenSaver
                 {
                     txtTileScreen.Text = "1";
                     txtTileScreen.Visible = false;
-                    label14.Visible = false;
+                    lblTileScreen.Visible = false;
                 }
                 else
                 {
                     txtTileScreen.Visible = true;
-                    label14.Visible = true;
+                    lblTileScreen.Visible = true;
                 }
                 TypeConverter cvrt1 = TypeDescriptor.GetConverter(typeof(Color));
                 Color BACKCOLOR = (Color)cvrt1.ConvertFromString(ini.getValue(NodeName, "BACKCOLOR", false));
@@ -1019,10 +1019,10 @@ namespace ScreenSaver
         {
             setEditMode(true);
             // manual text font select
-            FontDialog MfontDialog = new FontDialog();
-            if (MfontDialog.ShowDialog() != DialogResult.Cancel)
+            FontDialog fontDialog = new FontDialog();
+            if (fontDialog.ShowDialog() != DialogResult.Cancel)
             {
-                Font mfnt = MfontDialog.Font;
+                Font mfnt = fontDialog.Font;
                 TypeConverter cvrt = TypeDescriptor.GetConverter(typeof(Font));
                 lblItemFontSelected.Text = cvrt.ConvertToString(mfnt);
             }
@@ -1031,10 +1031,10 @@ namespace ScreenSaver
         private void btnItemFontColorSelect_Click(object sender, EventArgs e)
         {
             setEditMode(true);
-            System.Windows.Forms.ColorDialog MfontcolorDialog = new System.Windows.Forms.ColorDialog();
-            if (MfontcolorDialog.ShowDialog() != DialogResult.Cancel)
+            System.Windows.Forms.ColorDialog colorDialog = new System.Windows.Forms.ColorDialog();
+            if (colorDialog.ShowDialog() != DialogResult.Cancel)
             {
-                Color mycolor = MfontcolorDialog.Color;
+                Color mycolor = colorDialog.Color;
                 pbxItemFontColor.BackColor = mycolor;
             }
             pbxItemFontColor.Refresh();
@@ -1044,10 +1044,10 @@ namespace ScreenSaver
         private void btnCaptionFontSelect_Click(object sender, EventArgs e)
         {
             setEditMode(true);
-            FontDialog MfontDialog = new FontDialog();
-            if (MfontDialog.ShowDialog() != DialogResult.Cancel)
+            FontDialog fontDialog = new FontDialog();
+            if (fontDialog.ShowDialog() != DialogResult.Cancel)
             {
-                Font mfnt = MfontDialog.Font;
+                Font mfnt = fontDialog.Font;
                 TypeConverter cvrt = TypeDescriptor.GetConverter(typeof(Font));
                 lblCaptionFontSelected.Text = cvrt.ConvertToString(mfnt);
             }
@@ -1058,10 +1058,10 @@ namespace ScreenSaver
         private void btnClockDateFontSelect_Click(object sender, EventArgs e)
         {
             setEditMode(true);
-            FontDialog MfontDialog = new FontDialog();
-            if (MfontDialog.ShowDialog() != DialogResult.Cancel)
+            FontDialog fontDialog = new FontDialog();
+            if (fontDialog.ShowDialog() != DialogResult.Cancel)
             {
-                Font mfnt = MfontDialog.Font;
+                Font mfnt = fontDialog.Font;
                 TypeConverter cvrt = TypeDescriptor.GetConverter(typeof(Font));
                 lblClockDateFontSelected.Text = cvrt.ConvertToString(mfnt);
             }
