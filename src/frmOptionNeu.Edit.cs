@@ -25,9 +25,8 @@ namespace ScreenSaver
 			FontDialog objDlgFont = new FontDialog();
 			if (objDlgFont.ShowDialog() != DialogResult.Cancel)
 			{
-				Font objFont = objDlgFont.Font;
 				TypeConverter objTC = TypeDescriptor.GetConverter(typeof(Font));
-				lblClockTimeFontSelected.Text = objTC.ConvertToString(objFont);
+				lblClockTimeFontSelected.Text = objTC.ConvertToString(objDlgFont.Font);
 			}
 		}
 		/// <summary>
@@ -41,9 +40,8 @@ namespace ScreenSaver
 			FontDialog objDlgFont = new FontDialog();
 			if (objDlgFont.ShowDialog() != DialogResult.Cancel)
 			{
-				Font objFont = objDlgFont.Font;
 				TypeConverter objTC = TypeDescriptor.GetConverter(typeof(Font));
-				lblItemListFontSelected.Text = objTC.ConvertToString(objFont);
+				lblItemListFontSelected.Text = objTC.ConvertToString(objDlgFont.Font);
 			}
 		}
 		/// <summary>
@@ -58,8 +56,7 @@ namespace ScreenSaver
 			ColorDialog objDlgFarbe = new ColorDialog();
 			if (objDlgFarbe.ShowDialog() != DialogResult.Cancel)
 			{
-				Color dummyColor = objDlgFarbe.Color;
-				pbxItemListFontColor.BackColor = dummyColor;
+				pbxItemListFontColor.BackColor = objDlgFarbe.Color;
 			};
 			pbxItemListFontColor.Refresh();
 		}
@@ -75,8 +72,7 @@ namespace ScreenSaver
 			ColorDialog objDlgFarbe = new ColorDialog();
 			if (objDlgFarbe.ShowDialog() != DialogResult.Cancel)
 			{
-				Color dummyColor = objDlgFarbe.Color;
-				pbxCaptionFontColor.BackColor = dummyColor;
+				pbxCaptionFontColor.BackColor = objDlgFarbe.Color;
 			};
 			pbxCaptionFontColor.Refresh();
 		}
@@ -92,8 +88,7 @@ namespace ScreenSaver
 			ColorDialog objDlgFarbe = new ColorDialog();
 			if (objDlgFarbe.ShowDialog() != DialogResult.Cancel)
 			{
-				Color dummyColor = objDlgFarbe.Color;
-				pbxTileBackColor.BackColor = dummyColor;
+				pbxTileBackColor.BackColor = objDlgFarbe.Color;
 			};
 			pbxTileBackColor.Refresh();
 		}
@@ -109,8 +104,7 @@ namespace ScreenSaver
 			ColorDialog objDlgFarbe = new ColorDialog();
 			if (objDlgFarbe.ShowDialog() != DialogResult.Cancel)
 			{
-				Color dummyColor = objDlgFarbe.Color;
-				pbxBackColorScreen.BackColor = dummyColor;
+				pbxBackColorScreen.BackColor = objDlgFarbe.Color;
 			};
 			pbxBackColorScreen.Refresh();
 		}
@@ -126,8 +120,7 @@ namespace ScreenSaver
 			ColorDialog objDlgFarbe = new ColorDialog();
 			if (objDlgFarbe.ShowDialog() != DialogResult.Cancel)
 			{
-				Color dummyColor = objDlgFarbe.Color;
-				pbxClockDateFontColor.BackColor = dummyColor;
+				pbxClockDateFontColor.BackColor = objDlgFarbe.Color;
 			};
 			pbxClockDateFontColor.Refresh();
 		}
@@ -143,8 +136,7 @@ namespace ScreenSaver
 			ColorDialog objDlgFarbe = new ColorDialog();
 			if (objDlgFarbe.ShowDialog() != DialogResult.Cancel)
 			{
-				Color dummyColor = objDlgFarbe.Color;
-				pbxClockTimeFontColor.BackColor = dummyColor;
+				pbxClockTimeFontColor.BackColor = objDlgFarbe.Color;
 			};
 			pbxClockTimeFontColor.Refresh();
 		}
@@ -320,8 +312,7 @@ namespace ScreenSaver
 			ColorDialog objDlgFarbe = new ColorDialog();
 			if (objDlgFarbe.ShowDialog() != DialogResult.Cancel)
 			{
-				Color dummyColor = objDlgFarbe.Color;
-				pbxItemListBackColor.BackColor = dummyColor;
+				pbxItemListBackColor.BackColor = objDlgFarbe.Color;
 			};
 			pbxItemListBackColor.Refresh();
 		}

@@ -5,7 +5,6 @@ namespace ScreenSaver
         private bool SaveIni(string NodeName)
         {
             System.ComponentModel.TypeConverter converter;
-            System.ComponentModel.TypeConverter converter2;
 
             if (NodeName == "SYSTEM")
             {
@@ -48,8 +47,7 @@ namespace ScreenSaver
                 ini.setValue(NodeName, "CTEXT", txtSystemCaptionText.Text, false);
                 ini.setValue(NodeName, "CPOSITIONX", txtSystemCaptionPositionX.Text, false);
                 ini.setValue(NodeName, "CPOSITIONY", txtSystemCaptionPositionY.Text, false);
-                converter2 = System.ComponentModel.TypeDescriptor.GetConverter(typeof(System.Drawing.Color));
-                ini.setValue(NodeName, "CCOLOR", converter2.ConvertToString(pbxSystemCaptionFontColor.BackColor), false);
+                ini.setValue(NodeName, "CCOLOR", converter.ConvertToString(pbxSystemCaptionFontColor.BackColor), false);
                 ini.setValue(NodeName, "CFONT", lblSystemCaptionFontSelected.Text, false);
                 if (intScreenCount != 1)
                 {
@@ -79,9 +77,8 @@ namespace ScreenSaver
                     ini.setValue(NodeName, "VISIBLE", "N", false);
                 }
 
-                System.ComponentModel.TypeConverter converter10;
-                converter10 = System.ComponentModel.TypeDescriptor.GetConverter(typeof(System.Drawing.Color));
-                ini.setValue(NodeName, "BACKCOLOR", converter10.ConvertToString(pbxTileBackColor.BackColor), false);
+                converter = System.ComponentModel.TypeDescriptor.GetConverter(typeof(System.Drawing.Color));
+                ini.setValue(NodeName, "BACKCOLOR", converter.ConvertToString(pbxTileBackColor.BackColor), false);
                 if (intScreenCount != 1)
                 {
                     ini.setValue(NodeName, "SCREEN", txtTileScreen.Text, false);
@@ -274,13 +271,9 @@ namespace ScreenSaver
 
         private void ReadScreens()
         {
-            System.Collections.Generic.List<System.Windows.Forms.Screen> screens = new System.Collections.Generic.List<System.Windows.Forms.Screen>(System.Windows.Forms.Screen.AllScreens);
-            System.Drawing.Point point;
-
-            foreach (System.Windows.Forms.Screen screen in screens)
+            foreach (System.Windows.Forms.Screen screen in System.Windows.Forms.Screen.AllScreens)
             {
-                point = new System.Drawing.Point(screen.Bounds.Width, screen.Bounds.Height);
-                _boundaries.Add(point);
+                _boundaries.Add(new System.Drawing.Point(screen.Bounds.Width, screen.Bounds.Height));
                 intScreenCount++;
             }
         }
@@ -681,10 +674,8 @@ namespace ScreenSaver
 
             if (fontDlgFont.ShowDialog() == System.Windows.Forms.DialogResult.Cancel) { return; }
 
-            System.Drawing.Font selectedFont = fontDlgFont.Font;
-
             System.ComponentModel.TypeConverter converter = System.ComponentModel.TypeDescriptor.GetConverter(typeof(System.Drawing.Font));
-            lblSystemCaptionFontSelected.Text = converter.ConvertToString(selectedFont);
+            lblSystemCaptionFontSelected.Text = converter.ConvertToString(fontDlgFont.Font);
 
         }
 
@@ -695,8 +686,7 @@ namespace ScreenSaver
 
             if (!(clDialog.ShowDialog() == System.Windows.Forms.DialogResult.Cancel))
             {
-                System.Drawing.Color _selectedFontColor = clDialog.Color;
-                pbxSystemCaptionFontColor.BackColor = _selectedFontColor;
+                pbxSystemCaptionFontColor.BackColor = clDialog.Color;
             }
             pbxSystemCaptionFontColor.Refresh();
         }

@@ -53,8 +53,7 @@ namespace ScreenSaver
             }
             else
             {
-                StreamWriter s = File.CreateText(strPath + @"\OSCR.ini");
-                s.Close();
+                File.CreateText(strPath + @"\OSCR.ini").Close();
                 ini = new CfgFile(strPath + @"\OSCR.ini");
                 initIni();
                 ReadIni("SYSTEM");
@@ -270,8 +269,7 @@ namespace ScreenSaver
                 }
 
                 TypeConverter cvrt = TypeDescriptor.GetConverter(typeof(Color));
-                Color backgroundColor = (Color)cvrt.ConvertFromString(ini.getValue("SYSTEM", "BACKCOLOR", false));
-                pbxBackColorScreen.BackColor = backgroundColor;
+                pbxBackColorScreen.BackColor = (Color)cvrt.ConvertFromString(ini.getValue("SYSTEM", "BACKCOLOR", false));
 
                 if (ini.getValue("SYSTEM", "SHOWPRIVATEAPPOINTMENTS", false) == "Y")
                 {
@@ -323,9 +321,7 @@ namespace ScreenSaver
                 {
                     txtSystemCaptionPositionY.Text = "";
                 }
-                TypeConverter cvrt2 = TypeDescriptor.GetConverter(typeof(Color));
-                Color CCOLOR = (Color)cvrt2.ConvertFromString(ini.getValue(NodeName, "CCOLOR", false));
-                pbxSystemCaptionFontColor.BackColor = CCOLOR;
+                pbxSystemCaptionFontColor.BackColor = (Color)cvrt.ConvertFromString(ini.getValue(NodeName, "CCOLOR", false));
                 if (ini.getValue(NodeName, "CFONT", false) != "")
                 {
                     lblSystemCaptionFontSelected.Text = ini.getValue(NodeName, "CFONT", false);
@@ -429,9 +425,8 @@ namespace ScreenSaver
                     txtTileScreen.Visible = true;
                     lblTileScreen.Visible = true;
                 }
-                TypeConverter cvrt1 = TypeDescriptor.GetConverter(typeof(Color));
-                Color BACKCOLOR = (Color)cvrt1.ConvertFromString(ini.getValue(NodeName, "BACKCOLOR", false));
-                pbxTileBackColor.BackColor = BACKCOLOR;
+                TypeConverter cvrt = TypeDescriptor.GetConverter(typeof(Color));
+                pbxTileBackColor.BackColor = (Color)cvrt.ConvertFromString(ini.getValue(NodeName, "BACKCOLOR", false));
                 if (ini.getValue(NodeName, "VISIBLE", false) == "Y")
                 {
                     chkTileVisible.Checked = true;
@@ -478,9 +473,8 @@ namespace ScreenSaver
                 {
                     txtCaptionPositionY.Text = "";
                 }
-                TypeConverter cvrt1 = TypeDescriptor.GetConverter(typeof(Color));
-                Color COLOR = (Color)cvrt1.ConvertFromString(ini.getValue(NodeName, "COLOR", false));
-                pbxCaptionFontColor.BackColor = COLOR;
+                TypeConverter cvrt = TypeDescriptor.GetConverter(typeof(Color));
+                pbxCaptionFontColor.BackColor = (Color)cvrt.ConvertFromString(ini.getValue(NodeName, "COLOR", false));
                 if (ini.getValue(NodeName, "FONT", false) != "")
                 {
                     lblCaptionFontSelected.Text = ini.getValue(NodeName, "FONT", false);
@@ -563,9 +557,8 @@ namespace ScreenSaver
                 {
                     chkItemVisible.Checked = false;
                 }
-                TypeConverter cvrt2 = TypeDescriptor.GetConverter(typeof(Color));
-                Color MCOLOR = (Color)cvrt2.ConvertFromString(ini.getValue(NodeName, "COLOR", false));
-                pbxItemFontColor.BackColor = MCOLOR;
+                TypeConverter cvrt = TypeDescriptor.GetConverter(typeof(Color));
+                pbxItemFontColor.BackColor = (Color)cvrt.ConvertFromString(ini.getValue(NodeName, "COLOR", false));
                 if (ini.getValue(NodeName, "FONT", false) != "")
                 {
                     lblItemFontSelected.Text = ini.getValue(NodeName, "FONT", false);
@@ -630,11 +623,9 @@ namespace ScreenSaver
                 {
                     lblItemListFontSelected.Text = "";
                 }
-                TypeConverter cvrt1 = TypeDescriptor.GetConverter(typeof(Color));
-                Color TCOLOR = (Color)cvrt1.ConvertFromString(ini.getValue(NodeName, "COLOR", false));
-                pbxItemListFontColor.BackColor = TCOLOR;
-                Color BACKCOLOR = (Color)cvrt1.ConvertFromString(ini.getValue(NodeName, "BACKCOLOR", false));
-                pbxItemListBackColor.BackColor = BACKCOLOR;
+                TypeConverter cvrt = TypeDescriptor.GetConverter(typeof(Color));
+                pbxItemListFontColor.BackColor = (Color)cvrt.ConvertFromString(ini.getValue(NodeName, "COLOR", false));
+                pbxItemListBackColor.BackColor = (Color)cvrt.ConvertFromString(ini.getValue(NodeName, "BACKCOLOR", false));
                 if (ini.getValue(NodeName, "POSITIONX", false) != "")
                 {
                     txtItemListPositionX.Text = ini.getValue(NodeName, "POSITIONX", false);
@@ -735,11 +726,9 @@ namespace ScreenSaver
                 {
                     lblClockTimeFontSelected.Text = "";
                 }
-                TypeConverter cvrt2 = TypeDescriptor.GetConverter(typeof(Color));
-                Color MCOLOR = (Color)cvrt2.ConvertFromString(ini.getValue(NodeName, "DCOLOR", false));
-                pbxClockDateFontColor.BackColor = MCOLOR;
-                Color TCOLOR = (Color)cvrt2.ConvertFromString(ini.getValue(NodeName, "TCOLOR", false));
-                pbxClockTimeFontColor.BackColor = TCOLOR;
+                TypeConverter cvrt = TypeDescriptor.GetConverter(typeof(Color));
+                pbxClockDateFontColor.BackColor = (Color)cvrt.ConvertFromString(ini.getValue(NodeName, "DCOLOR", false));
+                pbxClockTimeFontColor.BackColor = (Color)cvrt.ConvertFromString(ini.getValue(NodeName, "TCOLOR", false));
                 if (ini.getValue(NodeName, "DPOSITIONX", false) != "")
                 {
                     txtClockDatePositionX.Text = ini.getValue(NodeName, "DPOSITIONX", false);
@@ -1022,9 +1011,8 @@ namespace ScreenSaver
             FontDialog fontDialog = new FontDialog();
             if (fontDialog.ShowDialog() != DialogResult.Cancel)
             {
-                Font mfnt = fontDialog.Font;
                 TypeConverter cvrt = TypeDescriptor.GetConverter(typeof(Font));
-                lblItemFontSelected.Text = cvrt.ConvertToString(mfnt);
+                lblItemFontSelected.Text = cvrt.ConvertToString(fontDialog.Font);
             }
         }
 
@@ -1034,8 +1022,7 @@ namespace ScreenSaver
             System.Windows.Forms.ColorDialog colorDialog = new System.Windows.Forms.ColorDialog();
             if (colorDialog.ShowDialog() != DialogResult.Cancel)
             {
-                Color mycolor = colorDialog.Color;
-                pbxItemFontColor.BackColor = mycolor;
+                pbxItemFontColor.BackColor = colorDialog.Color;
             }
             pbxItemFontColor.Refresh();
         }
@@ -1047,9 +1034,8 @@ namespace ScreenSaver
             FontDialog fontDialog = new FontDialog();
             if (fontDialog.ShowDialog() != DialogResult.Cancel)
             {
-                Font mfnt = fontDialog.Font;
                 TypeConverter cvrt = TypeDescriptor.GetConverter(typeof(Font));
-                lblCaptionFontSelected.Text = cvrt.ConvertToString(mfnt);
+                lblCaptionFontSelected.Text = cvrt.ConvertToString(fontDialog.Font);
             }
         }
         // END Select Caption Font
@@ -1061,9 +1047,8 @@ namespace ScreenSaver
             FontDialog fontDialog = new FontDialog();
             if (fontDialog.ShowDialog() != DialogResult.Cancel)
             {
-                Font mfnt = fontDialog.Font;
                 TypeConverter cvrt = TypeDescriptor.GetConverter(typeof(Font));
-                lblClockDateFontSelected.Text = cvrt.ConvertToString(mfnt);
+                lblClockDateFontSelected.Text = cvrt.ConvertToString(fontDialog.Font);
             }
         }
         #endregion
