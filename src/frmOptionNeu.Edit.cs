@@ -3,10 +3,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using System.Drawing.Text;
-using System.IO;
 using System.Windows.Forms;
-using System.Media;
 
 #endregion
 
