@@ -61,7 +61,7 @@ namespace ScreenSaver
 
 
             }
-            if (NodeName == "MTILE" || NodeName == "TTILE" || NodeName == "ATILE" || NodeName == "RTILE" || NodeName == "CTILE" || NodeName == "PTILE" || NodeName == "RTILE")
+            if (NodeName == "MTILE" || NodeName == "TTILE" || NodeName == "ATILE" || NodeName == "RTILE" || NodeName == "CTILE" || NodeName == "PTILE")
             {
 
                 ini.setValue(NodeName, "POSITIONX", txtTilePositionX.Text, false);
@@ -110,7 +110,7 @@ namespace ScreenSaver
 
             }
 
-            if (NodeName == "MCAPTION" || NodeName == "TCAPTION" || NodeName == "ACAPTION" || NodeName == "RCAPTION" || NodeName == "PCAPTION" || NodeName == "CCAPTION" || NodeName == "RCAPTION")
+            if (NodeName == "MCAPTION" || NodeName == "TCAPTION" || NodeName == "ACAPTION" || NodeName == "RCAPTION" || NodeName == "PCAPTION" || NodeName == "CCAPTION")
             {
                 if (chkCaptionVisible.Checked)
                 {

@@ -371,7 +371,7 @@ namespace ScreenSaver
             #endregion
 
             #region Tile
-            if ((NodeName == "MTILE") || (NodeName == "TTILE") || (NodeName == "ATILE") || (NodeName == "RTILE") || (NodeName == "CTILE") || (NodeName == "PTILE") || (NodeName == "RTILE"))
+            if ((NodeName == "MTILE") || (NodeName == "TTILE") || (NodeName == "ATILE") || (NodeName == "RTILE") || (NodeName == "CTILE") || (NodeName == "PTILE"))
             {
                 if (ini.getValue(NodeName, "POSITIONX", false) != "")
                 {
@@ -438,7 +438,7 @@ namespace ScreenSaver
             #endregion
 
             #region Caption
-            if ((NodeName == "MCAPTION") || (NodeName == "TCAPTION") || (NodeName == "ACAPTION") || (NodeName == "RCAPTION") || (NodeName == "PCAPTION") || (NodeName == "CCAPTION") || (NodeName == "RCAPTION"))
+            if ((NodeName == "MCAPTION") || (NodeName == "TCAPTION") || (NodeName == "ACAPTION") || (NodeName == "RCAPTION") || (NodeName == "PCAPTION") || (NodeName == "CCAPTION"))
             {
                 if (ini.getValue(NodeName, "VISIBLE", false) == "Y")
                 {
