@@ -49,14 +49,14 @@ namespace ScreenSaver
                 ini.setValue(NodeName, "CPOSITIONY", txtSystemCaptionPositionY.Text, false);
                 ini.setValue(NodeName, "CCOLOR", converter.ConvertToString(pbxSystemCaptionFontColor.BackColor), false);
                 ini.setValue(NodeName, "CFONT", lblSystemCaptionFontSelected.Text, false);
+                if (txtSystemPictureScreen.Text == "") { txtSystemPictureScreen.Text = "1";}
+                if (txtSystemCaptionScreen.Text == "") { txtSystemCaptionScreen.Text = "1";}
                 if (intScreenCount != 1)
                 {
                     ini.setValue(NodeName, "PSCREEN", txtSystemPictureScreen.Text, false);
                     ini.setValue(NodeName, "CSCREEN", txtSystemCaptionScreen.Text, false);
                 }
 
-                if (txtSystemPictureScreen.Text == "") { txtSystemPictureScreen.Text = "1";}
-                if (txtSystemCaptionScreen.Text == "") { txtSystemCaptionScreen.Text = "1";}
 
 
 
@@ -64,6 +64,11 @@ namespace ScreenSaver
             if (NodeName == "MTILE" || NodeName == "TTILE" || NodeName == "ATILE" || NodeName == "RTILE" || NodeName == "CTILE" || NodeName == "PTILE")
             {
 
+                if (txtTileScreen.Text == "") { txtTileScreen.Text = "1"; }
+                if (txtTilePositionX.Text == "") { txtTilePositionX.Text = "1"; }
+                if (txtTilePositionY.Text == "") { txtTilePositionY.Text = "1"; }
+                if (txtTileWidth.Text == "") { txtTileWidth.Text = "1"; }
+                if (txtTileHeight.Text == "") { txtTileHeight.Text = "1"; }
                 ini.setValue(NodeName, "POSITIONX", txtTilePositionX.Text, false);
                 ini.setValue(NodeName, "POSITIONY", txtTilePositionY.Text, false);
                 ini.setValue(NodeName, "WIDTH", txtTileWidth.Text, false);
@@ -83,12 +88,6 @@ namespace ScreenSaver
                 {
                     ini.setValue(NodeName, "SCREEN", txtTileScreen.Text, false);
                 }
-
-                if (txtTileScreen.Text == "") { txtTileScreen.Text = "1"; }
-                if (txtTilePositionX.Text == "") { txtTilePositionX.Text = "1"; }
-                if (txtTilePositionY.Text == "") { txtTilePositionY.Text = "1"; }
-                if (txtTileWidth.Text == "") { txtTileWidth.Text = "1"; }
-                if (txtTileHeight.Text == "") { txtTileHeight.Text = "1"; }
 
                 if (txtTileScreen.Text != "0")
                 {

@@ -74,6 +74,18 @@ namespace ScreenSaver.Tests
             Assert.True(Get<TreeView>("trvSelect").Enabled);
         }
 
+        // an emptied tile field is stored as the 1 that the page then shows
+        [Fact]
+        public void EmptiedTileFieldIsStoredAsOne()
+        {
+            SelectNode("MTILE");
+            Type("txtTilePositionX", "");
+            Click("btnSave");
+
+            Assert.Equal("1", Get<TextBox>("txtTilePositionX").Text);
+            Assert.Equal("1", Stored("MTILE", "POSITIONX"));
+        }
+
         [Fact]
         public void TileOutOfRangeIsRefusedAndNotKept()
         {
