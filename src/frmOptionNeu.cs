@@ -1000,6 +1000,7 @@ namespace ScreenSaver
 
                 }
             }
+            openFileDialog1.Filter = "";
         }
         #endregion
 

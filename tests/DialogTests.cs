@@ -66,6 +66,28 @@ namespace ScreenSaver.Tests
             Assert.Equal(strFile, Stored("MSOUND", "SOURCE"));
         }
 
+        // the sound's wav filter is not left on the dialog that picture and icon share with it
+        [Fact]
+        public void PictureSelectAfterSoundSelectListsPictures()
+        {
+            string strSound = Path.Combine(strFolder, "ding.wav");
+            string strPicture = Path.Combine(strFolder, "icon.png");
+            File.WriteAllText(strSound, "");
+            File.WriteAllText(strPicture, "");
+            SelectNode("MSOUND");
+            Answer("btnSoundSelect", delegate(Form dialog) { Name(dialog, strSound); });
+            Click("btnSave");
+            SelectNode("MICON");
+            bool bListed = false;
+            Answer("btnPictureSelect", delegate(Form dialog)
+            {
+                bListed = Find<ListView>(dialog, null).FindItemWithText("icon.png") != null;
+                Name(dialog, strPicture);
+            });
+
+            Assert.True(bListed);
+        }
+
         [Fact]
         public void FolderSelectShowsAndSavesPath()
         {
