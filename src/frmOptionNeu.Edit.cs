@@ -159,7 +159,7 @@ namespace ScreenSaver
 				}
 				catch (System.Exception objException)
 				{
-					string strMeldung = string.Format("Path not valid !", strFolder, System.Environment.NewLine, objException.Message);
+					string strMeldung = string.Format("Path not valid !{1}{0}{1}{2}", strFolder, System.Environment.NewLine, objException.Message);
 					MessageBox.Show(this, strMeldung, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				}
 			}

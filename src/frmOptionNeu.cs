@@ -921,7 +921,7 @@ namespace ScreenSaver
                 }
                 catch (Exception Ex)
                 {
-                    string strMessage = string.Format("File not found !", // string
+                    string strMessage = string.Format("File not found !{1}{0}{1}{2}", // string
                         sPath, // Param_One = string
                         Environment.NewLine, // Param_Two = string
                         Ex.Message // The exception message
@@ -955,7 +955,7 @@ namespace ScreenSaver
                 }
                 catch (Exception Ex)
                 {
-                    string strMessage = string.Format("File not found !", // string
+                    string strMessage = string.Format("File not found !{1}{0}{1}{2}", // string
                         sPath, // Param_One = string
                         Environment.NewLine, // Param_Two = string
                         Ex.Message // The exception message
@@ -990,7 +990,7 @@ namespace ScreenSaver
                 }
                 catch (Exception Ex)
                 {
-                    string strMessage = string.Format("File not found !", // string
+                    string strMessage = string.Format("File not found !{1}{0}{1}{2}", // string
                         sPath, // Param_One = string
                         Environment.NewLine, // Param_Two = string
                         Ex.Message // The exception message
