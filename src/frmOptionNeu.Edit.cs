@@ -19,11 +19,13 @@ namespace ScreenSaver
 			// EDIT-Modus aktivieren
 			setEditMode(true);
 
-			FontDialog objDlgFont = new FontDialog();
-			if (objDlgFont.ShowDialog() != DialogResult.Cancel)
+			using (FontDialog objDlgFont = new FontDialog())
 			{
-				TypeConverter objTC = TypeDescriptor.GetConverter(typeof(Font));
-				lblClockTimeFontSelected.Text = objTC.ConvertToString(objDlgFont.Font);
+				if (objDlgFont.ShowDialog() != DialogResult.Cancel)
+				{
+					TypeConverter objTC = TypeDescriptor.GetConverter(typeof(Font));
+					lblClockTimeFontSelected.Text = objTC.ConvertToString(objDlgFont.Font);
+				}
 			}
 		}
 		/// <summary>
@@ -34,11 +36,13 @@ namespace ScreenSaver
 			// EDIT-Modus aktivieren
 			setEditMode(true);
 
-			FontDialog objDlgFont = new FontDialog();
-			if (objDlgFont.ShowDialog() != DialogResult.Cancel)
+			using (FontDialog objDlgFont = new FontDialog())
 			{
-				TypeConverter objTC = TypeDescriptor.GetConverter(typeof(Font));
-				lblItemListFontSelected.Text = objTC.ConvertToString(objDlgFont.Font);
+				if (objDlgFont.ShowDialog() != DialogResult.Cancel)
+				{
+					TypeConverter objTC = TypeDescriptor.GetConverter(typeof(Font));
+					lblItemListFontSelected.Text = objTC.ConvertToString(objDlgFont.Font);
+				}
 			}
 		}
 		/// <summary>
@@ -50,11 +54,13 @@ namespace ScreenSaver
 			setEditMode(true);
 
 			// SELEKTIEREN
-			ColorDialog objDlgFarbe = new ColorDialog();
-			if (objDlgFarbe.ShowDialog() != DialogResult.Cancel)
+			using (ColorDialog objDlgFarbe = new ColorDialog())
 			{
-				pbxItemListFontColor.BackColor = objDlgFarbe.Color;
-			};
+				if (objDlgFarbe.ShowDialog() != DialogResult.Cancel)
+				{
+					pbxItemListFontColor.BackColor = objDlgFarbe.Color;
+				};
+			}
 			pbxItemListFontColor.Refresh();
 		}
 		/// <summary>
@@ -66,11 +72,13 @@ namespace ScreenSaver
 			setEditMode(true);
 
 			// SELEKTIEREN
-			ColorDialog objDlgFarbe = new ColorDialog();
-			if (objDlgFarbe.ShowDialog() != DialogResult.Cancel)
+			using (ColorDialog objDlgFarbe = new ColorDialog())
 			{
-				pbxCaptionFontColor.BackColor = objDlgFarbe.Color;
-			};
+				if (objDlgFarbe.ShowDialog() != DialogResult.Cancel)
+				{
+					pbxCaptionFontColor.BackColor = objDlgFarbe.Color;
+				};
+			}
 			pbxCaptionFontColor.Refresh();
 		}
 		/// <summary>
@@ -82,11 +90,13 @@ namespace ScreenSaver
 			setEditMode(true);
 
 			// SELEKTIEREN
-			ColorDialog objDlgFarbe = new ColorDialog();
-			if (objDlgFarbe.ShowDialog() != DialogResult.Cancel)
+			using (ColorDialog objDlgFarbe = new ColorDialog())
 			{
-				pbxTileBackColor.BackColor = objDlgFarbe.Color;
-			};
+				if (objDlgFarbe.ShowDialog() != DialogResult.Cancel)
+				{
+					pbxTileBackColor.BackColor = objDlgFarbe.Color;
+				};
+			}
 			pbxTileBackColor.Refresh();
 		}
 		/// <summary>
@@ -98,11 +108,13 @@ namespace ScreenSaver
 			setEditMode(true);
 
 			// SELEKTIEREN
-			ColorDialog objDlgFarbe = new ColorDialog();
-			if (objDlgFarbe.ShowDialog() != DialogResult.Cancel)
+			using (ColorDialog objDlgFarbe = new ColorDialog())
 			{
-				pbxBackColorScreen.BackColor = objDlgFarbe.Color;
-			};
+				if (objDlgFarbe.ShowDialog() != DialogResult.Cancel)
+				{
+					pbxBackColorScreen.BackColor = objDlgFarbe.Color;
+				};
+			}
 			pbxBackColorScreen.Refresh();
 		}
 		/// <summary>
@@ -114,11 +126,13 @@ namespace ScreenSaver
 			setEditMode(true);
 
 			// SELEKTIEREN
-			ColorDialog objDlgFarbe = new ColorDialog();
-			if (objDlgFarbe.ShowDialog() != DialogResult.Cancel)
+			using (ColorDialog objDlgFarbe = new ColorDialog())
 			{
-				pbxClockDateFontColor.BackColor = objDlgFarbe.Color;
-			};
+				if (objDlgFarbe.ShowDialog() != DialogResult.Cancel)
+				{
+					pbxClockDateFontColor.BackColor = objDlgFarbe.Color;
+				};
+			}
 			pbxClockDateFontColor.Refresh();
 		}
 		/// <summary>
@@ -130,11 +144,13 @@ namespace ScreenSaver
 			setEditMode(true);
 
 			// SELEKTIEREN
-			ColorDialog objDlgFarbe = new ColorDialog();
-			if (objDlgFarbe.ShowDialog() != DialogResult.Cancel)
+			using (ColorDialog objDlgFarbe = new ColorDialog())
 			{
-				pbxClockTimeFontColor.BackColor = objDlgFarbe.Color;
-			};
+				if (objDlgFarbe.ShowDialog() != DialogResult.Cancel)
+				{
+					pbxClockTimeFontColor.BackColor = objDlgFarbe.Color;
+				};
+			}
 			pbxClockTimeFontColor.Refresh();
 		}
 
@@ -306,11 +322,13 @@ namespace ScreenSaver
 			setEditMode(true);
 
 			// SELEKTIEREN
-			ColorDialog objDlgFarbe = new ColorDialog();
-			if (objDlgFarbe.ShowDialog() != DialogResult.Cancel)
+			using (ColorDialog objDlgFarbe = new ColorDialog())
 			{
-				pbxItemListBackColor.BackColor = objDlgFarbe.Color;
-			};
+				if (objDlgFarbe.ShowDialog() != DialogResult.Cancel)
+				{
+					pbxItemListBackColor.BackColor = objDlgFarbe.Color;
+				};
+			}
 			pbxItemListBackColor.Refresh();
 		}
 		private void chkSystemPictureVisible_CheckedChanged(object sender, System.EventArgs e)

@@ -669,23 +669,25 @@ namespace ScreenSaver
         private void btnSystemCaptionFontSelect_Click(object sender, System.EventArgs e)
         {
             setEditMode(true);
-            System.Windows.Forms.FontDialog fontDlgFont = new System.Windows.Forms.FontDialog();
+            using (System.Windows.Forms.FontDialog fontDlgFont = new System.Windows.Forms.FontDialog())
+            {
+                if (fontDlgFont.ShowDialog() == System.Windows.Forms.DialogResult.Cancel) { return; }
 
-            if (fontDlgFont.ShowDialog() == System.Windows.Forms.DialogResult.Cancel) { return; }
-
-            System.ComponentModel.TypeConverter converter = System.ComponentModel.TypeDescriptor.GetConverter(typeof(System.Drawing.Font));
-            lblSystemCaptionFontSelected.Text = converter.ConvertToString(fontDlgFont.Font);
+                System.ComponentModel.TypeConverter converter = System.ComponentModel.TypeDescriptor.GetConverter(typeof(System.Drawing.Font));
+                lblSystemCaptionFontSelected.Text = converter.ConvertToString(fontDlgFont.Font);
+            }
 
         }
 
         private void btnSystemCaptionFontColorSelect_Click(object sender, System.EventArgs e)
         {
             setEditMode(true);
-            System.Windows.Forms.ColorDialog clDialog = new System.Windows.Forms.ColorDialog();
-
-            if (!(clDialog.ShowDialog() == System.Windows.Forms.DialogResult.Cancel))
+            using (System.Windows.Forms.ColorDialog clDialog = new System.Windows.Forms.ColorDialog())
             {
-                pbxSystemCaptionFontColor.BackColor = clDialog.Color;
+                if (!(clDialog.ShowDialog() == System.Windows.Forms.DialogResult.Cancel))
+                {
+                    pbxSystemCaptionFontColor.BackColor = clDialog.Color;
+                }
             }
             pbxSystemCaptionFontColor.Refresh();
         }

@@ -1008,21 +1008,25 @@ namespace ScreenSaver
         {
             setEditMode(true);
             // manual text font select
-            FontDialog fontDialog = new FontDialog();
-            if (fontDialog.ShowDialog() != DialogResult.Cancel)
+            using (FontDialog fontDialog = new FontDialog())
             {
-                TypeConverter cvrt = TypeDescriptor.GetConverter(typeof(Font));
-                lblItemFontSelected.Text = cvrt.ConvertToString(fontDialog.Font);
+                if (fontDialog.ShowDialog() != DialogResult.Cancel)
+                {
+                    TypeConverter cvrt = TypeDescriptor.GetConverter(typeof(Font));
+                    lblItemFontSelected.Text = cvrt.ConvertToString(fontDialog.Font);
+                }
             }
         }
 
         private void btnItemFontColorSelect_Click(object sender, EventArgs e)
         {
             setEditMode(true);
-            System.Windows.Forms.ColorDialog colorDialog = new System.Windows.Forms.ColorDialog();
-            if (colorDialog.ShowDialog() != DialogResult.Cancel)
+            using (System.Windows.Forms.ColorDialog colorDialog = new System.Windows.Forms.ColorDialog())
             {
-                pbxItemFontColor.BackColor = colorDialog.Color;
+                if (colorDialog.ShowDialog() != DialogResult.Cancel)
+                {
+                    pbxItemFontColor.BackColor = colorDialog.Color;
+                }
             }
             pbxItemFontColor.Refresh();
         }
@@ -1031,11 +1035,13 @@ namespace ScreenSaver
         private void btnCaptionFontSelect_Click(object sender, EventArgs e)
         {
             setEditMode(true);
-            FontDialog fontDialog = new FontDialog();
-            if (fontDialog.ShowDialog() != DialogResult.Cancel)
+            using (FontDialog fontDialog = new FontDialog())
             {
-                TypeConverter cvrt = TypeDescriptor.GetConverter(typeof(Font));
-                lblCaptionFontSelected.Text = cvrt.ConvertToString(fontDialog.Font);
+                if (fontDialog.ShowDialog() != DialogResult.Cancel)
+                {
+                    TypeConverter cvrt = TypeDescriptor.GetConverter(typeof(Font));
+                    lblCaptionFontSelected.Text = cvrt.ConvertToString(fontDialog.Font);
+                }
             }
         }
         // END Select Caption Font
@@ -1044,11 +1050,13 @@ namespace ScreenSaver
         private void btnClockDateFontSelect_Click(object sender, EventArgs e)
         {
             setEditMode(true);
-            FontDialog fontDialog = new FontDialog();
-            if (fontDialog.ShowDialog() != DialogResult.Cancel)
+            using (FontDialog fontDialog = new FontDialog())
             {
-                TypeConverter cvrt = TypeDescriptor.GetConverter(typeof(Font));
-                lblClockDateFontSelected.Text = cvrt.ConvertToString(fontDialog.Font);
+                if (fontDialog.ShowDialog() != DialogResult.Cancel)
+                {
+                    TypeConverter cvrt = TypeDescriptor.GetConverter(typeof(Font));
+                    lblClockDateFontSelected.Text = cvrt.ConvertToString(fontDialog.Font);
+                }
             }
         }
         #endregion
